@@ -1,9 +1,9 @@
 using AIoffice;
-using AutoUpdaterDotNET;
 using Guna.UI2.WinForms;
 using Microsoft.Web.WebView2.WinForms;
 using Microsoft.Win32;
 using System;
+using System.Configuration;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
@@ -16,7 +16,6 @@ using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using wenjianguanli;
-using zhuijv;
 
 namespace welvelin
 {
@@ -273,7 +272,7 @@ namespace welvelin
             // directory. A downloaded icon is saved there so later loads read it from disk. A
             // non-success response or any exception falls back to the built-in default icon.
             string localPath = $@"tu/tubiao/{imageName}.png"; // 本地路径
-            string remoteUrl = $@"https://app.example:5842/tu/tubiao/{imageName}.png"; // 远程地址
+            string remoteUrl = ConfigurationManager.AppSettings["TileIconUrl"] + imageName + ".png"; // 远程地址
 
             // Image.FromFile keeps the file locked while the image lives, so a cached icon cannot
             // be replaced while a tile shows it.
@@ -605,7 +604,7 @@ namespace welvelin
         private async void zhihaoaigaoji_Click(object sender, EventArgs e)
         {
             #region 读取服务器数据
-            string url = "https://www.portal.example/ruanjian/zhaitc.txt";
+            string url = ConfigurationManager.AppSettings["ProNoticeUrl"];
             string result;
             using (HttpClient client = new HttpClient())
             {
@@ -684,7 +683,7 @@ namespace welvelin
             HttpClient client = new HttpClient();
             // Each line of the fetched list becomes one tile, and the line also serves as its icon
             // key.
-            string response = await client.GetStringAsync("https://www.portal.example/ruanjian/ruanjiantuijian.txt");
+            string response = await client.GetStringAsync(ConfigurationManager.AppSettings["RecommendListUrl"]);
 
             // 分割文本文件为按钮标题
             string[] lines = response.Split(new[] { "\r\n", "\r", "\n" }, StringSplitOptions.None);

@@ -14,8 +14,6 @@ using Label = System.Windows.Forms.Label;
 using Button = System.Windows.Forms.Button;
 using static Guna.UI2.Native.WinApi;
 using Guna.UI2.WinForms.Enums;
-using 文件管理;
-using AutoUpdaterDotNET;
 using System.Diagnostics.Eventing.Reader;
 
 public partial class Form1 : Form {

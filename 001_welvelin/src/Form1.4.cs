@@ -10,7 +10,6 @@ using System.Drawing.Drawing2D;
 using System.Security.Cryptography;
 using System.IO.Compression;
 using System.Net.Http;
-using zhuijv;
 using AIoffice;
 
 

@@ -1,5 +1,4 @@
 using AIoffice;
-using AutoUpdaterDotNET;
 using Guna.UI2.WinForms;
 using Guna.UI2.WinForms.Enums;
 using System;
@@ -9,7 +8,6 @@ using System.Media;
 using System.Net.Http;
 using System.Windows.Forms;
 using wenjianguanli;
-using zhuijv;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 
 namespace welvelin

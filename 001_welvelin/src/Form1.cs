@@ -12,16 +12,15 @@ using System.IO;
 using System.Security.Cryptography;
 using Microsoft.Win32;
 using System.IO.Compression;
-using zhuijv;
 using Microsoft.Web.WebView2.Core;
 using System.Net.Http;
 using welvelin;
-using static AIoffice.KouBeiAgentForm;
 using welvelin.Properties;
 using System.Reflection.Emit;
 using Image = System.Drawing.Image;
 using Size = System.Drawing.Size;
 using System.Linq;
+using System.Configuration;
 using wenjianguanli;
 
 
@@ -31,6 +30,38 @@ namespace welvelin
 {
     public partial class Form1 : Form
     {
+        // 窗口状态
+        private bool allowClose = false;
+        private FormWindowState previousWindowState = FormWindowState.Normal;
+        // 下载中心拖动
+        private bool dragging = false;
+        private System.Drawing.Point dragCursorPoint;
+        private System.Drawing.Point dragFormPoint;
+        // 延时搜索的关键词
+        private string lastSearchKeyword;
+        // 打开过AI文档，退出时需结束AI驱动
+        private bool AIword = false;
+        // 通知栏
+        private xiaoXi xiaoXiControl;
+
+        public Form1()
+        {
+            InitializeComponent();
+            guna2DataGridView1.MouseWheel += guna2DataGridView1_MouseWheel;
+            xiaoXiControl = new xiaoXi { Visible = false, Location = new System.Drawing.Point(330, 40) };
+            Controls.Add(xiaoXiControl);
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            CreateButtonsFromTextFile();
+            _ = LoadButtonsAsync();
+        }
+
+        private void Form1_BackColorChanged(object sender, EventArgs e)
+        {
+
+        }
 
         #region 事件函数
         // 动态创建标签函数，确保同一名称的标签不会重复启动
@@ -395,7 +426,7 @@ namespace welvelin
         private async Task<(Bitmap, bool)> GetImageAsync(string imageName)
         {
             string baseLocalFolderPath = @"tu/tubiao/";  // 确保这是你本地图像的正确路径
-            string baseUri = "https://app.helperdesk.example:5842/tu/tubiao/";  // 服务器图片地址的基础URL
+            string baseUri = ConfigurationManager.AppSettings["SearchIconUrl"];  // 服务器图片地址的基础URL
             try
             {
                 string imagePath = Path.Combine(baseLocalFolderPath, imageName + ".png");
@@ -967,6 +998,122 @@ namespace welvelin
                 // 清理资源
 
                 xiaZaiKuaiControl.Dispose();
+            }
+        }
+
+        //* 下载完成后记入足迹：程序可从足迹启动，文件可从足迹打开所在位置
+        private void UserControl1_OnFileSelected(object sender, FileEventArgs e)
+        {
+            if (e.FileType == 1)
+            {
+                ProcessAndRefresh(1, e.FileName, e.FolderName);
+            }
+            else
+            {
+                ProcessAndRefresh(2, ((xiazaikuai)sender).DownloadText, Path.Combine(e.FolderName, e.FileName));
+            }
+        }
+
+        //* 关闭通知栏
+        private void guna2CircleButton3_Click(object sender, EventArgs e)
+        {
+            guna2Panel3.Visible = false;
+        }
+
+        //* 下载中心
+        private void guna2Button4_Click_1(object sender, EventArgs e)
+        {
+            xiazaizhongxin.Visible = true;
+        }
+
+        //* 免费追剧
+        private void zhuijv_Click(object sender, EventArgs e)
+        {
+            guna2TextBox2.Text = zhuijv.Text;
+        }
+
+        //* 说明
+        private void guna2GradientButton9_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(guna2HtmlLabel13.Text, guna2HtmlLabel6.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void guna2GradientButton5_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(guna2HtmlLabel28.Text, guna2HtmlLabel30.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void guna2GradientButton15_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(guna2HtmlLabel14.Text, guna2HtmlLabel27.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        //* 微信小程序、余额查询、添加：新版准备中
+        private void guna2GradientButton11_Click(object sender, EventArgs e)
+        {
+            zHbutton28_Click(sender, e);
+        }
+
+        private void guna2GradientButton12_Click(object sender, EventArgs e)
+        {
+            zHbutton28_Click(sender, e);
+        }
+
+        private void guna2Button5_Click(object sender, EventArgs e)
+        {
+            zHbutton28_Click(sender, e);
+        }
+
+        //* 选择要分享的文件
+        private void guna2Button16_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog dialog = new OpenFileDialog { Title = "选择要分享的程序" })
+            {
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    label14.Text = dialog.FileName;
+                }
+            }
+        }
+
+        //* 上传分享的文件和介绍
+        private async void guna2Button17_Click(object sender, EventArgs e)
+        {
+            string message = "";
+            if (!File.Exists(label14.Text))
+            {
+                message += "请选择要上传的文件...\n";
+            }
+            if (string.IsNullOrWhiteSpace(guna2TextBox1.Text))
+            {
+                message += "请输入文件介绍...";
+            }
+            if (!string.IsNullOrEmpty(message))
+            {
+                MessageBox.Show(message, "请输入内容", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            guna2CircleProgressBar1.Visible = true;
+            var progress = new Progress<int>(p =>
+            {
+                guna2CircleProgressBar1.Value = p;
+                guna2HtmlLabel52.Text = p + "%";
+            });
+            try
+            {
+                using (HttpClient client = new HttpClient())
+                using (MultipartFormDataContent content = new MultipartFormDataContent())
+                {
+                    content.Add(new ShangchuanContent(File.ReadAllBytes(label14.Text), progress), "file", Path.GetFileName(label14.Text));
+                    content.Add(new StringContent(guna2TextBox1.Text, System.Text.Encoding.UTF8), "description");
+                    HttpResponseMessage response = await client.PostAsync(ConfigurationManager.AppSettings["UploadUrl"], content);
+                    response.EnsureSuccessStatusCode();
+                }
+                MessageBox.Show("上传成功！感谢您的分享...", "上传完成", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("上传失败：" + ex.Message, "上传失败", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion

@@ -7,6 +7,7 @@ using OpenQA.Selenium;
 using OpenQA.Selenium.Edge;
 using OpenQA.Selenium.Interactions;
 using System;
+using System.Configuration;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Drawing;
@@ -78,7 +79,7 @@ namespace AIoffice
                         options.AddArgument("headless");
                         driverService.HideCommandPromptWindow = true;
                         driver = new EdgeDriver(driverService, options);
-                        driver.Navigate().GoToUrl("https://ai.melrabex.example/");
+                        driver.Navigate().GoToUrl(ConfigurationManager.AppSettings["ChatSiteUrl"]);
                         this.Invoke((Action)(() =>
                         {
                             // 更新label文本
@@ -156,7 +157,7 @@ namespace AIoffice
                 string[] lines;
                 using (HttpClient client = new HttpClient())
                 {
-                    HttpResponseMessage response = await client.GetAsync("https://www.melrabex.example/ruanjian/aikey.txt");
+                    HttpResponseMessage response = await client.GetAsync(ConfigurationManager.AppSettings["AiKeyUrl"]);
                     response.EnsureSuccessStatusCode();
 
                     string content = await response.Content.ReadAsStringAsync();
