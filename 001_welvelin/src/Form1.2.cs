@@ -403,6 +403,7 @@ namespace welvelin
                 customButton.Name = customButton.Text;
                 TabPage newTab = CreateOrSelectTab(customButton.Name, customButton.Image);
                 newTab.Controls.Add(office);
+                AIword = true;
             }));
 
             ProcessAndRefresh(0, "AI文档", "AIoffice");
