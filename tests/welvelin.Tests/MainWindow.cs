@@ -1,7 +1,8 @@
-// Test helpers: the main window started as a user starts it (Program.Main on its own STA thread, in the folder of
+// Test helpers: the main window started as a user starts it (Program.Main on an STA thread, in the folder of
 // the tests, where the program's data files are), the stand-in server of stubs/ for the whole run, and the
 // message boxes the window shows, read and answered as a user would.
 using System;
+using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -16,23 +17,37 @@ namespace welvelin.Tests
     {
         public const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
         public static readonly string Folder = Application.StartupPath;
+        /// <summary>
+        /// One STA thread runs every window in turn: Mono's WinForms posts async continuations to a control made on
+        /// the first UI thread, so a window on a later thread would never see its awaits finish.
+        /// </summary>
+        private static readonly BlockingCollection<Action> Windows = new BlockingCollection<Action>();
+        private static readonly Thread Ui = StartUi();
         public readonly Form Form;
-        private readonly Thread ui;
+        private readonly ManualResetEventSlim ended = new ManualResetEventSlim();
         private Exception failure;
+
+        private static Thread StartUi()
+        {
+            var thread = new Thread(() => { foreach (Action run in Windows.GetConsumingEnumerable()) run(); });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            return thread;
+        }
 
         public MainWindow(string zuji = "")
         {
             Environment.CurrentDirectory = Folder;
             File.WriteAllText("zuji.txt", zuji);
-            ui = new Thread(() =>
+            var before = Application.OpenForms.OfType<Form1>().ToList();
+            Windows.Add(() =>
             {
                 try { typeof(Form1).Assembly.GetType("welvelin.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null); }
                 catch (Exception e) { failure = e; }
+                finally { ended.Set(); }
             });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.IsBackground = true;
-            ui.Start();
-            Form = WaitFor(() => failure == null ? Application.OpenForms.OfType<Form1>().FirstOrDefault(f => f.IsHandleCreated && f.Visible) : throw failure);
+            Form = WaitFor(() => failure == null ? Application.OpenForms.OfType<Form1>().Except(before).FirstOrDefault(f => f.IsHandleCreated && f.Visible) : throw failure);
         }
 
         public T On<T>(Func<T> func) => (T)Form.Invoke(func);
@@ -58,7 +73,7 @@ namespace welvelin.Tests
                 T value = default(T);
                 try { value = probe(); } catch (Exception) when (watch.Elapsed.TotalSeconds < seconds) { }
                 if (value is bool ok ? ok : value != null) return value;
-                if (watch.Elapsed.TotalSeconds > seconds) throw new TimeoutException("waited " + seconds + " s");
+                if (watch.Elapsed.TotalSeconds > seconds) throw new TimeoutException("waited " + seconds + " s" + (BoxOpen() ? ", a message box is open: " + Answer().Text : ""));
                 Thread.Sleep(100);
             }
         }
@@ -78,9 +93,12 @@ namespace welvelin.Tests
 
         public void Dispose()
         {
-            On(() => Form.GetType().GetField("allowClose", All).SetValue(Form, true));
-            Do(() => Form.Close());
-            ui.Join(30000);
+            if (!ended.IsSet)
+            {
+                On(() => Form.GetType().GetField("allowClose", All).SetValue(Form, true));
+                Do(() => Form.Close());
+                Assert.True(ended.Wait(120000), "the window did not close");
+            }
         }
     }
 
