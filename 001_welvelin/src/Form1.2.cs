@@ -687,7 +687,7 @@ namespace welvelin
             string response = await client.GetStringAsync(ConfigurationManager.AppSettings["RecommendListUrl"]);
 
             // 分割文本文件为按钮标题
-            string[] lines = response.Split(new[] { "\r\n", "\r", "\n" }, StringSplitOptions.None);
+            string[] lines = response.Split(new[] { "\r\n", "\r", "\n" }, StringSplitOptions.RemoveEmptyEntries);
 
             foreach (string line in lines)
             {
