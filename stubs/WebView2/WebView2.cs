@@ -249,6 +249,7 @@ namespace Microsoft.Web.WebView2.WinForms
             var options = new ChromeOptions { BinaryLocation = "/usr/bin/chromium" };
             options.AddArguments("--headless=new", "--no-sandbox", "--disable-gpu", "--disable-quic", "--no-first-run",
                 "--disable-background-networking", "--disable-component-update", "--disable-sync", "--disable-dev-shm-usage",
+                "--host-resolver-rules=MAP * ~NOTFOUND, EXCLUDE 127.0.0.1, EXCLUDE localhost",
                 "--user-data-dir=" + Path.Combine(_tempDir, "profile"));
             options.UnhandledPromptBehavior = UnhandledPromptBehavior.Accept;
             ChromeDriver driver;
