@@ -26,6 +26,10 @@ namespace welvelin.Tests
             File.WriteAllText("zuji.txt", zuji);
             ui = new Thread(() =>
             {
+                // Mono's WindowsFormsSynchronizationContext posts through one static control made on the first UI thread,
+                // gone with that window's thread: each window's thread gets its own, so the program's awaits resume.
+                var post = typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static);
+                if (post != null) { var control = new Control(); control.CreateControl(); post.SetValue(null, control); }
                 try { typeof(Form1).Assembly.GetType("welvelin.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null); }
                 catch (Exception e) { failure = e; }
             });
