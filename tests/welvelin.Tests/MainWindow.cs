@@ -1,8 +1,7 @@
-// Test helpers: the main window started as a user starts it (Program.Main on an STA thread, in the folder of
+// Test helpers: the main window started as a user starts it (Program.Main on its own STA thread, in the folder of
 // the tests, where the program's data files are), the stand-in server of stubs/ for the whole run, and the
 // message boxes the window shows, read and answered as a user would.
 using System;
-using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -17,40 +16,30 @@ namespace welvelin.Tests
     {
         public const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
         public static readonly string Folder = Application.StartupPath;
-        /// <summary>
-        /// One STA thread runs every window in turn: Mono's WinForms posts async continuations to a control made on
-        /// the first UI thread, so a window on a later thread would never see its awaits finish.
-        /// </summary>
-        private static readonly BlockingCollection<Action> Windows = new BlockingCollection<Action>();
-        private static readonly Thread Ui = StartUi();
         public readonly Form Form;
-        private readonly ManualResetEventSlim ended = new ManualResetEventSlim();
+        private readonly Thread ui;
+        private Control poster;
         private Exception failure;
-
-        private static Thread StartUi()
-        {
-            var thread = new Thread(() => { foreach (Action run in Windows.GetConsumingEnumerable()) run(); });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
-            return thread;
-        }
 
         public MainWindow(string zuji = "")
         {
             Environment.CurrentDirectory = Folder;
             File.WriteAllText("zuji.txt", zuji);
             var before = Application.OpenForms.OfType<Form1>().ToList();
-            Windows.Add(() =>
+            ui = new Thread(() =>
             {
                 // Mono's WindowsFormsSynchronizationContext posts through one static control made on the first UI thread,
                 // gone with that window's thread: each window's thread gets its own, so the program's awaits resume.
                 var post = typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static);
-                if (post != null) { var control = new Control(); control.CreateControl(); post.SetValue(null, control); }
+                poster = new Control();
+                poster.CreateControl();
+                post?.SetValue(null, poster);
                 try { typeof(Form1).Assembly.GetType("welvelin.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null); }
                 catch (Exception e) { failure = e; }
-                finally { ended.Set(); }
             });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
+            ui.Start();
             Form = WaitFor(() => failure == null ? Application.OpenForms.OfType<Form1>().Except(before).FirstOrDefault(f => f.IsHandleCreated && f.Visible) : throw failure);
         }
 
@@ -97,12 +86,18 @@ namespace welvelin.Tests
 
         public void Dispose()
         {
-            if (!ended.IsSet)
+            // Closed as the exit menu does; a window gone whose loop Mono left running is ended on its thread.
+            for (int i = 0; i < 120 && ui.IsAlive; i++)
             {
-                On(() => Form.GetType().GetField("allowClose", All).SetValue(Form, true));
-                Do(() => Form.Close());
-                Assert.True(ended.Wait(120000), "the window did not close");
+                poster.BeginInvoke((Action)(() =>
+                {
+                    if (Form.IsDisposed) { Application.ExitThread(); return; }
+                    Form.GetType().GetField("allowClose", All).SetValue(Form, true);
+                    Form.Close();
+                }));
+                ui.Join(1000);
             }
+            Assert.False(ui.IsAlive, "the window did not close");
         }
     }
 
@@ -130,7 +125,7 @@ namespace welvelin.Tests
 
         public void Dispose()
         {
-            process.Kill();
+            if (!process.HasExited) process.Kill();
             Directory.Delete(Root, true);
         }
     }
