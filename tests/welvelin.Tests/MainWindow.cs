@@ -86,18 +86,19 @@ namespace welvelin.Tests
 
         public void Dispose()
         {
-            // Closed as the exit menu does; a window gone whose loop Mono left running is ended on its thread.
-            for (int i = 0; i < 120 && ui.IsAlive; i++)
+            // Closed as the exit menu does. Mono at times leaves a closed main window's loop waiting on X for good:
+            // it is asked to end, then left, as the window is gone and the next window has its own thread.
+            for (int i = 0; i < 120 && ui.IsAlive && !Form.IsDisposed; i++)
             {
                 poster.BeginInvoke((Action)(() =>
                 {
-                    if (Form.IsDisposed) { Application.ExitThread(); return; }
                     Form.GetType().GetField("allowClose", All).SetValue(Form, true);
                     Form.Close();
                 }));
                 ui.Join(1000);
             }
-            Assert.False(ui.IsAlive, "the window did not close");
+            Assert.True(Form.IsDisposed, "the window did not close");
+            if (!ui.Join(5000)) poster.BeginInvoke((Action)Application.ExitThread);
         }
     }
 
