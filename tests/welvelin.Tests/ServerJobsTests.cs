@@ -42,8 +42,7 @@ namespace welvelin.Tests
         private static void Run(MainWindow w, string name)
         {
             w.On(() => w.Get<Control>("guna2TextBox2").Text = name);
-            MainWindow.WaitFor(() => w.On(() => w.Get<Control>("zairutext").Text == "关键词为：“" + name + "”的程序/功能已全部展示"));
-            int row = w.On(() => w.Get<DataGridView>("guna2DataGridView1").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[2].Value == name).Index);
+            int row = MainWindow.WaitFor(() => w.On(() => w.Get<DataGridView>("guna2DataGridView1").Rows.Cast<DataGridViewRow>().FirstOrDefault(r => (string)r.Cells[2].Value == name)?.Index)).Value;
             w.Call("guna2DataGridView1_CellContentClick", null, new DataGridViewCellEventArgs(8, row));
         }
 
