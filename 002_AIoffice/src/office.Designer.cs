@@ -10,6 +10,7 @@ namespace AIoffice
             {
                 components.Dispose();
             }
+            if (disposing) driver?.Quit();
             base.Dispose(disposing);
         }
 
