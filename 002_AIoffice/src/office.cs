@@ -1505,6 +1505,7 @@ if (selection.rangeCount > 0) {
         editor ? editor.innerText : '';
     ";
             string textContent = await webView21.ExecuteScriptAsync(jsCode);
+            textContent = JsonConvert.DeserializeObject<string>(textContent);
 
             int charCountWithoutSpaces = textContent.Replace(" ", "").Length;
             int chineseCharCount = Regex.Matches(textContent, @"[\u4e00-\u9fa5]").Count;
