@@ -242,6 +242,20 @@ namespace welvelin.Tests
         }
 
         [Fact]
+        public void ExitAfterTheAiDocumentShowsTheExitNoticeAndEndsTheDriver()
+        {
+            using (var w = new MainWindow())
+            {
+                new Office(w);
+                var notice = w.Get<xiaoXi>("xiaoXiControl");
+                w.Call("TuiChu_Click", null, EventArgs.Empty);
+                MainWindow.WaitFor(() => w.Form.IsDisposed, 60);
+                Assert.Equal(("程序退出中...", "正在彻底释放所占用的资源..."), (notice.TZbiaoti, notice.TZneirong));
+                MainWindow.WaitFor(() => !Office.DriverRunning() && Process.GetProcessesByName("msedgedriver").Length == 0, 10);
+            }
+        }
+
+        [Fact]
         public void CardButtonsShowTheirNoticesAndTheTitleBarButtonsTheirPanels()
         {
             using (var w = new MainWindow())
