@@ -43,6 +43,12 @@ namespace welvelin.Tests
             Form = WaitFor(() => failure == null ? Application.OpenForms.OfType<Form1>().Except(before).FirstOrDefault(f => f.IsHandleCreated && f.Visible) : throw failure);
         }
 
+        public static string[] Zuji() => File.ReadAllLines(Path.Combine(Folder, "zuji.txt"));
+
+        /// <summary>The footprint tile with that name, once the tiles show it.</summary>
+        public Control Tile(string name) =>
+            WaitFor(() => On(() => Get<FlowLayoutPanel>("flowLayoutPanel2").Controls.Cast<Control>().FirstOrDefault(c => c.Text == name)));
+
         public T On<T>(Func<T> func) => (T)Form.Invoke(func);
 
         public void On(Action action) => Form.Invoke(action);

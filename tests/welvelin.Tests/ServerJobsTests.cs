@@ -16,7 +16,6 @@ namespace welvelin.Tests
 
         public ServerJobsTests(StandInServer server) { this.server = server; }
 
-        private static string[] Zuji() => File.ReadAllLines(Path.Combine(MainWindow.Folder, "zuji.txt"));
 
         private static T Field<T>(object o, string name)
         {
@@ -99,12 +98,12 @@ namespace welvelin.Tests
                     w.Click("guna2GradientButton3");
                     Assert.Equal(("提示", "专业版暂停使用"), MainWindow.Answer());
                     Assert.Equal(1, w.On(() => tabs.TabPages.Count));
-                    Assert.Empty(Zuji());
+                    Assert.Empty(MainWindow.Zuji());
 
                     File.WriteAllText(notice, shipped);
                     w.Click("guna2GradientButton3");
                     MainWindow.WaitFor(() => w.On(() => tabs.SelectedTab.Text == "芝浩AI（专业版）"));
-                    MainWindow.WaitFor(() => Zuji()[0] == "0,芝浩AI（专业版）,zhihaoaigaoji");
+                    MainWindow.WaitFor(() => MainWindow.Zuji()[0] == "0,芝浩AI（专业版）,zhihaoaigaoji");
                 }
             }
             finally { File.WriteAllText(notice, shipped); }
@@ -127,23 +126,22 @@ namespace welvelin.Tests
                 {
                     var blocks = w.Get<FlowLayoutPanel>("flowLayoutPanel4");
                     Control Block(string name) => MainWindow.WaitFor(() => w.On(() => blocks.Controls.OfType<xiazaikuai>().FirstOrDefault(b => b.DownloadText == name)));
-                    Control Tile(string name) => MainWindow.WaitFor(() => w.On(() => w.Get<FlowLayoutPanel>("flowLayoutPanel2").Controls.Cast<Control>().FirstOrDefault(c => c.Text == name)));
 
                     Run(w, "演示程序");
-                    MainWindow.WaitFor(() => Zuji()[0] == "1,演示程序,演示程序");
+                    MainWindow.WaitFor(() => MainWindow.Zuji()[0] == "1,演示程序,演示程序");
                     Assert.True(w.On(() => w.Get<Control>("xiazaizhongxin").Visible));
                     Assert.Equal(100, w.On(() => Field<ProgressBar>(Block("演示程序"), "jindu").Value));
                     Assert.True(File.Exists(Path.Combine(app, "演示程序.exe")));
-                    w.Click(Tile("演示程序"));
+                    w.Click(w.Tile("演示程序"));
                     MainWindow.WaitFor(() => File.ReadAllText(Path.Combine(app, "args.txt")).Contains("8461171"));
 
                     Run(w, "说明文档");
-                    MainWindow.WaitFor(() => Zuji()[0] == "2,说明文档," + saved);
+                    MainWindow.WaitFor(() => MainWindow.Zuji()[0] == "2,说明文档," + saved);
                     Assert.Equal(File.ReadAllText(Path.Combine(server.Root, "ruanjian", "down", "说明文档.txt")), File.ReadAllText(saved));
                     Run(w, "说明文档");
                     Assert.Equal("说明文档\n已经在下载了！不要重复下载哦！", MainWindow.Answer().Text);
                     Assert.Equal(2, w.On(() => blocks.Controls.Count));
-                    w.Click(Tile("说明文档"));
+                    w.Click(w.Tile("说明文档"));
                     MainWindow.WaitFor(() => File.ReadAllText(log).Contains("explorer: select " + saved));
 
                     Run(w, "缺失文件");

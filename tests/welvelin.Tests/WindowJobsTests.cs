@@ -15,13 +15,8 @@ namespace welvelin.Tests
     {
         private const string Chat = "http://127.0.0.1:8765/chat/index.html";
 
-        private static string[] Zuji() => File.ReadAllLines(Path.Combine(MainWindow.Folder, "zuji.txt"));
-
         private static TabPage Tab(MainWindow w, string name) =>
             MainWindow.WaitFor(() => w.On(() => w.Get<TabControl>("guna2TabControl1").TabPages.Cast<TabPage>().FirstOrDefault(t => t.Text == name)));
-
-        private static Control Tile(MainWindow w, string name) =>
-            MainWindow.WaitFor(() => w.On(() => w.Get<FlowLayoutPanel>("flowLayoutPanel2").Controls.Cast<Control>().FirstOrDefault(c => c.Text == name)));
 
         private static string WebSource(MainWindow w, TabPage tab) =>
             MainWindow.WaitFor(() => w.On(() => tab.Controls.OfType<WebView2>().FirstOrDefault()?.Source?.ToString()));
@@ -102,7 +97,7 @@ namespace welvelin.Tests
 
                     Act(w, Row("聊天页"));
                     Assert.Equal(Chat, WebSource(w, Tab(w, "聊天页")));
-                    Assert.Equal("3,聊天页," + Chat, Zuji()[0]);
+                    Assert.Equal("3,聊天页," + Chat, MainWindow.Zuji()[0]);
 
                     Act(w, Row("怪类型"));
                     Assert.Equal("没有符合的内容。", MainWindow.Answer().Text);
@@ -128,33 +123,33 @@ namespace welvelin.Tests
             string zuji = $"0,文件管家,wenjianguanjia\n3,聊天,{Chat}\n2,文件,{file},先看提示\n2,没了,/nowhere/没了.txt\n1,演示程序,演示程序\n1,不存在,不存在\n";
             using (var w = new MainWindow(zuji))
             {
-                w.Click(Tile(w, "文件管家"));
+                w.Click(w.Tile("文件管家"));
                 Tab(w, "文件管家");
-                MainWindow.WaitFor(() => Zuji()[0] == "0,文件管家,wenjianguanjia" && Zuji().Count(l => l.Contains("文件管家")) == 1);
+                MainWindow.WaitFor(() => MainWindow.Zuji()[0] == "0,文件管家,wenjianguanjia" && MainWindow.Zuji().Count(l => l.Contains("文件管家")) == 1);
 
-                w.Click(Tile(w, "聊天"));
+                w.Click(w.Tile("聊天"));
                 Assert.Equal(Chat, WebSource(w, Tab(w, "聊天")));
 
-                w.Click(Tile(w, "文件"));
+                w.Click(w.Tile("文件"));
                 Assert.Equal(("使用提示", "先看提示"), MainWindow.Answer());
                 MainWindow.WaitFor(() => File.ReadAllText(log).Contains("explorer: select " + file));
-                MainWindow.WaitFor(() => Zuji()[0] == $"2,文件,{file},先看提示");
+                MainWindow.WaitFor(() => MainWindow.Zuji()[0] == $"2,文件,{file},先看提示");
 
-                w.Click(Tile(w, "没了"));
+                w.Click(w.Tile("没了"));
                 Assert.Equal("文件不见了", MainWindow.Answer().Caption);
 
-                w.Click(Tile(w, "演示程序"));
+                w.Click(w.Tile("演示程序"));
                 MainWindow.WaitFor(() => File.Exists(Path.Combine(app, "args.txt")) && File.ReadAllText(Path.Combine(app, "args.txt")).Trim() == "8461171");
-                MainWindow.WaitFor(() => Zuji()[0] == "1,演示程序,演示程序");
+                MainWindow.WaitFor(() => MainWindow.Zuji()[0] == "1,演示程序,演示程序");
 
-                w.Click(Tile(w, "不存在"));
+                w.Click(w.Tile("不存在"));
                 Assert.StartsWith("无法启动程序", MainWindow.Answer().Text);
-                MainWindow.WaitFor(() => Zuji()[0] == "1,不存在,不存在" && w.On(() => w.Get<FlowLayoutPanel>("flowLayoutPanel2").Controls.Count) == 6);
+                MainWindow.WaitFor(() => MainWindow.Zuji()[0] == "1,不存在,不存在" && w.On(() => w.Get<FlowLayoutPanel>("flowLayoutPanel2").Controls.Count) == 6);
 
                 w.Call("guna2Button3_Click", null, EventArgs.Empty);
                 Assert.Equal("删除记录", MainWindow.Answer(DialogResult.Yes).Caption);
                 MainWindow.WaitFor(() => w.On(() => w.Get<FlowLayoutPanel>("flowLayoutPanel2").Controls.Count == 0));
-                Assert.Empty(Zuji());
+                Assert.Empty(MainWindow.Zuji());
             }
         }
 
@@ -168,7 +163,7 @@ namespace welvelin.Tests
                 var tab = Tab(w, "文件管家");
                 var tabs = w.Get<TabControl>("guna2TabControl1");
                 var strip = w.Get<FlowLayoutPanel>("flowLayoutPanel1");
-                MainWindow.WaitFor(() => w.On(() => Zuji().Length == 1));
+                MainWindow.WaitFor(() => w.On(() => MainWindow.Zuji().Length == 1));
                 Assert.Equal(2, w.On(() => tabs.TabPages.Count));
                 Assert.Equal(new[] { "guna2Button1", "文件管家", "guna2Button5" }, w.On(() => strip.Controls.Cast<Control>().Select(c => c.Text == "" ? c.Name : c.Text).ToArray()));
                 var button = w.On(() => (Guna.UI2.WinForms.Guna2Button)strip.Controls[1]);
@@ -202,9 +197,9 @@ namespace welvelin.Tests
                 {
                     w.Call(handler, null, EventArgs.Empty);
                     Assert.Equal(url, WebSource(w, Tab(w, tab)));
-                    if (footprint != null) MainWindow.WaitFor(() => Zuji()[0] == footprint);
+                    if (footprint != null) MainWindow.WaitFor(() => MainWindow.Zuji()[0] == footprint);
                 }
-                Assert.Equal(4, Zuji().Length);
+                Assert.Equal(4, MainWindow.Zuji().Length);
             }
         }
 
