@@ -9,7 +9,7 @@ namespace welvelin
     public class xiaoXi : UserControl
     {
         private readonly PictureBox tubiao = new PictureBox { Location = new Point(10, 12), Size = new Size(32, 32), SizeMode = PictureBoxSizeMode.Zoom };
-        private readonly Label biaoti = new Label { Location = new Point(52, 8), AutoSize = true, Font = new Font("Segoe UI", 11F, FontStyle.Bold) };
+        private readonly Label biaoti = new Label { Location = new Point(52, 8), AutoSize = true, ForeColor = Color.Black, Font = new Font("Segoe UI", 11F, FontStyle.Bold) };
         private readonly Label neirong = new Label { Location = new Point(52, 32), AutoSize = true, ForeColor = Color.DimGray };
 
         public xiaoXi()

@@ -18,10 +18,10 @@ namespace welvelin
     public class xiazaikuai : UserControl
     {
         private readonly PictureBox tubiao = new PictureBox { Location = new Point(5, 8), Size = new Size(48, 48), SizeMode = PictureBoxSizeMode.Zoom };
-        private readonly Label mingcheng = new Label { Location = new Point(58, 6), Size = new Size(140, 18), AutoEllipsis = true };
+        private readonly Label mingcheng = new Label { Location = new Point(58, 6), Size = new Size(140, 18), ForeColor = Color.Black, AutoEllipsis = true };
         private readonly ProgressBar jindu = new ProgressBar { Location = new Point(58, 28), Size = new Size(165, 10) };
         private readonly Label zhuangtai = new Label { Location = new Point(58, 42), Size = new Size(165, 18), ForeColor = Color.DimGray, AutoEllipsis = true };
-        private readonly Button shanchu = new Button { Location = new Point(202, 3), Size = new Size(24, 22), Text = "×", FlatStyle = FlatStyle.Flat };
+        private readonly Button shanchu = new Button { Location = new Point(202, 3), Size = new Size(24, 22), Text = "×", ForeColor = Color.DimGray, Font = new Font("Segoe UI", 8F), FlatStyle = FlatStyle.Flat };
         private readonly CancellationTokenSource quxiao = new CancellationTokenSource();
 
         public event EventHandler RemoveRequested;

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 using Microsoft.Web.WebView2.Core;
 using OpenQA.Selenium;
 using OpenQA.Selenium.Chrome;
-using OpenQA.Selenium.Interactions;
+using Keys = System.Windows.Forms.Keys;
 
 namespace Microsoft.Web.WebView2.WinForms
 {
@@ -39,6 +39,9 @@ namespace Microsoft.Web.WebView2.WinForms
         private bool _initializing;
         private bool _resizePending;
         private bool _disposed;
+        private int _clicks;
+        private int _inputs;
+        private MouseEventArgs _move;
 
         public WebView2()
         {
@@ -174,29 +177,103 @@ namespace Microsoft.Web.WebView2.WinForms
             });
         }
 
-        // Forwards a click to the same point of the page.
-        protected override void OnMouseClick(MouseEventArgs e)
+        // The user's mouse and keys go to the page as the DevTools protocol's input events, as a browser control
+        // passes them.
+        protected override void OnMouseDown(MouseEventArgs e)
         {
-            base.OnMouseClick(e);
-            if (_driver == null)
+            base.OnMouseDown(e);
+            Focus();
+            _clicks = e.Clicks;
+            Input("Input.dispatchMouseEvent", MouseEvent("mousePressed", e));
+        }
+
+        // Moves with a button held (drags) are passed on; those that come while one waits only update it.
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            if (e.Button != MouseButtons.None && Interlocked.Exchange(ref _move, e) == null)
+            {
+                Input(driver => driver.ExecuteCdpCommand("Input.dispatchMouseEvent",
+                    MouseEvent("mouseMoved", Interlocked.Exchange(ref _move, null))));
+            }
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            Input("Input.dispatchMouseEvent", MouseEvent("mouseReleased", e));
+        }
+
+        protected override void OnMouseWheel(MouseEventArgs e)
+        {
+            base.OnMouseWheel(e);
+            Dictionary<string, object> wheel = MouseEvent("mouseWheel", e);
+            wheel["deltaX"] = 0;
+            wheel["deltaY"] = -e.Delta;
+            Input("Input.dispatchMouseEvent", wheel);
+        }
+
+        protected override bool IsInputKey(Keys keyData)
+        {
+            return KeyName(keyData & Keys.KeyCode) != null || base.IsInputKey(keyData);
+        }
+
+        // Editing and selection keys and Ctrl with A, C, X, Z go to the page; Ctrl+C and Ctrl+X also put the selected
+        // text on the clipboard, and Ctrl+V types the clipboard's text.
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.Control && e.KeyCode == Keys.V)
+            {
+                Input("Input.insertText", new Dictionary<string, object> { ["text"] = Clipboard.GetText() });
+                return;
+            }
+            string key = KeyName(e.KeyCode);
+            if (key == null && e.Control && (e.KeyCode == Keys.A || e.KeyCode == Keys.C || e.KeyCode == Keys.X || e.KeyCode == Keys.Z))
+            {
+                key = e.KeyCode.ToString().ToLowerInvariant();
+            }
+            if (key == null)
             {
                 return;
             }
-            Enqueue<object>(() =>
+            int modifiers = (e.Alt ? 1 : 0) | (e.Control ? 2 : 0) | (e.Shift ? 8 : 0);
+            var down = new Dictionary<string, object>
             {
-                if (_driver != null)
+                ["type"] = e.KeyCode == Keys.Enter ? "keyDown" : "rawKeyDown", ["key"] = key,
+                ["windowsVirtualKeyCode"] = (int)e.KeyCode, ["modifiers"] = modifiers
+            };
+            if (e.KeyCode == Keys.Enter)
+            {
+                down["text"] = "\r";
+            }
+            var up = new Dictionary<string, object>(down) { ["type"] = "keyUp" };
+            up.Remove("text");
+            bool copy = e.Control && (e.KeyCode == Keys.C || e.KeyCode == Keys.X);
+            Input(driver =>
+            {
+                string selected = copy ? (string)driver.ExecuteScript("return window.getSelection().toString();") : "";
+                if (selected.Length > 0)
                 {
-                    try
-                    {
-                        new Actions(_driver).MoveToLocation(e.X, e.Y).Click().Perform();
-                    }
-                    catch (WebDriverException)
-                    {
-                    }
-                    Snap();
+                    // Text only: Mono's Clipboard.SetText also offers a serialized string, which breaks its next
+                    // paste from another program.
+                    var data = new DataObject();
+                    data.SetData(DataFormats.Text, false, selected);
+                    BeginInvoke((Action)(() => Clipboard.SetDataObject(data)));
                 }
-                return null;
+                driver.ExecuteCdpCommand("Input.dispatchKeyEvent", down);
+                driver.ExecuteCdpCommand("Input.dispatchKeyEvent", up);
             });
+        }
+
+        // Typed characters, Chinese included, are inserted where the page's caret is.
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            if (e.KeyChar >= ' ' && e.KeyChar != '\u007f' && (ModifierKeys & (Keys.Control | Keys.Alt)) != Keys.Control)
+            {
+                Input("Input.insertText", new Dictionary<string, object> { ["text"] = e.KeyChar.ToString() });
+            }
         }
 
         protected override void Dispose(bool disposing)
@@ -354,6 +431,72 @@ namespace Microsoft.Web.WebView2.WinForms
             catch (WebDriverException)
             {
             }
+        }
+
+        private static string KeyName(Keys key)
+        {
+            switch (key)
+            {
+                case Keys.Enter: return "Enter";
+                case Keys.Back: return "Backspace";
+                case Keys.Delete: return "Delete";
+                case Keys.Left: return "ArrowLeft";
+                case Keys.Right: return "ArrowRight";
+                case Keys.Up: return "ArrowUp";
+                case Keys.Down: return "ArrowDown";
+                case Keys.Home: return "Home";
+                case Keys.End: return "End";
+                default: return null;
+            }
+        }
+
+        // A mouse event at the same point of the page; a release keeps the click count of its press.
+        private Dictionary<string, object> MouseEvent(string type, MouseEventArgs e)
+        {
+            MouseButtons held = MouseButtons;
+            return new Dictionary<string, object>
+            {
+                ["type"] = type, ["x"] = e.X, ["y"] = e.Y,
+                ["button"] = e.Button == MouseButtons.Left ? "left" : e.Button == MouseButtons.Right ? "right"
+                    : e.Button == MouseButtons.Middle ? "middle" : "none",
+                ["buttons"] = ((held & MouseButtons.Left) != 0 ? 1 : 0) | ((held & MouseButtons.Right) != 0 ? 2 : 0)
+                    | ((held & MouseButtons.Middle) != 0 ? 4 : 0),
+                ["clickCount"] = type == "mouseMoved" || type == "mouseWheel" ? 0 : _clicks
+            };
+        }
+
+        private void Input(string method, Dictionary<string, object> parameters)
+        {
+            Input(driver => driver.ExecuteCdpCommand(method, parameters));
+        }
+
+        // Passes input on after the work queued before it; the page is repainted once no later input waits.
+        private void Input(Action<ChromeDriver> send)
+        {
+            if (_driver == null)
+            {
+                return;
+            }
+            Interlocked.Increment(ref _inputs);
+            Enqueue<object>(() =>
+            {
+                ChromeDriver driver = _driver;
+                try
+                {
+                    if (driver != null)
+                    {
+                        send(driver);
+                    }
+                }
+                catch (WebDriverException)
+                {
+                }
+                if (Interlocked.Decrement(ref _inputs) == 0 && driver != null)
+                {
+                    Snap();
+                }
+                return null;
+            });
         }
     }
 }
