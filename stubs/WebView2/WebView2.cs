@@ -41,7 +41,7 @@ namespace Microsoft.Web.WebView2.WinForms
         private bool _disposed;
         private int _clicks;
         private int _inputs;
-        private MouseEventArgs _move;
+        private Dictionary<string, object> _move;
 
         public WebView2()
         {
@@ -191,10 +191,9 @@ namespace Microsoft.Web.WebView2.WinForms
         protected override void OnMouseMove(MouseEventArgs e)
         {
             base.OnMouseMove(e);
-            if (e.Button != MouseButtons.None && Interlocked.Exchange(ref _move, e) == null)
+            if (e.Button != MouseButtons.None && Interlocked.Exchange(ref _move, MouseEvent("mouseMoved", e)) == null)
             {
-                Input(driver => driver.ExecuteCdpCommand("Input.dispatchMouseEvent",
-                    MouseEvent("mouseMoved", Interlocked.Exchange(ref _move, null))));
+                Input(driver => driver.ExecuteCdpCommand("Input.dispatchMouseEvent", Interlocked.Exchange(ref _move, null)));
             }
         }
 
