@@ -69,9 +69,8 @@ namespace welvelin
             // written to the console and never reach the caller.
             try
             {
-                // This relative path resolves against the current working directory, while the
-                // clear handler builds its path from Application.StartupPath. Both reach the same
-                // file only when these directories match.
+                // This relative path resolves against the current working directory, as do the
+                // rebuild and the clear handler, so all three reach the same file.
                 string filePath = "zuji.txt";
 
                 // 创建新的程序信息字符串
@@ -104,22 +103,28 @@ namespace welvelin
             }
         }
 
+        // Counts the rebuilds, so a rebuild still awaiting icons stops once a newer one begins.
+        private int zujiRebuilds;
+
         /// <summary>
         /// 生成足迹
         /// </summary>
         private async void CreateButtonsFromTextFile()
         {
+            int rebuild = ++zujiRebuilds;
             // Tiles are rebuilt from scratch on every call. The Invoke branches let this run off
             // the UI thread. Tiles are added in file order, so the most recently used entry shows
             // first.
             if (flowLayoutPanel2.InvokeRequired)
             {
                 flowLayoutPanel2.Invoke(new MethodInvoker(() => {
+                    foreach (Control tile in flowLayoutPanel2.Controls.Cast<Control>().ToArray()) tile.Dispose();
                     flowLayoutPanel2.Controls.Clear();
                 }));
             }
             else
             {
+                foreach (Control tile in flowLayoutPanel2.Controls.Cast<Control>().ToArray()) tile.Dispose();
                 flowLayoutPanel2.Controls.Clear();
             }
 
@@ -157,6 +162,10 @@ namespace welvelin
                     ImageOffset = new Point(0, 10), // *图片文字偏移
                     TextOffset = new Point(0, 10)
                 };
+                if (rebuild != zujiRebuilds)
+                {
+                    return;
+                }
 
                 //* 动作方式
                 switch (parts[0])
@@ -297,11 +306,14 @@ namespace welvelin
                             // 将远程图片保存到本地
                             using (MemoryStream memoryStream = new MemoryStream(await response.Content.ReadAsByteArrayAsync()))
                             {
-                                Image image = Image.FromStream(memoryStream);
-                                // The server is asked only on a cache miss. Once this file exists,
-                                // the local branch serves this name.
-                                image.Save(localPath); // 保存到本地路径
-                                return image;
+                                using (Image image = Image.FromStream(memoryStream))
+                                {
+                                    // The server is asked only on a cache miss. Once this file
+                                    // exists, the local branch serves this name. The tile gets a
+                                    // copy, since this image needs its stream while it lives.
+                                    image.Save(localPath); // 保存到本地路径
+                                    return new Bitmap(image);
+                                }
                             }
                         }
                     }
@@ -330,7 +342,7 @@ namespace welvelin
                 try
                 {
                     // A missing file is reported, not created.
-                    string filePath = Path.Combine(Application.StartupPath, "zuji.txt");
+                    string filePath = "zuji.txt";
 
                     if (File.Exists(filePath))
                     {
@@ -360,12 +372,15 @@ namespace welvelin
             };
             customButton.Name = customButton.Text;
             TabPage newTab = CreateOrSelectTab(customButton.Name, customButton.Image);
-            WebView2 webView = new WebView2
+            if (newTab.Controls.Count == 0)
             {
-                Dock = DockStyle.Fill,
-                Source = new Uri("https://wj.qq.com/s2/13631264/e1dd/")
-            };
-            newTab.Controls.Add(webView);
+                WebView2 webView = new WebView2
+                {
+                    Dock = DockStyle.Fill,
+                    Source = new Uri("https://wj.qq.com/s2/13631264/e1dd/")
+                };
+                newTab.Controls.Add(webView);
+            }
         }
 
         private void guna2Button4_Click(object sender, EventArgs e)
@@ -377,12 +392,15 @@ namespace welvelin
             };
             customButton.Name = customButton.Text;
             TabPage newTab = CreateOrSelectTab(customButton.Name, customButton.Image);
-            WebView2 webView = new WebView2
+            if (newTab.Controls.Count == 0)
             {
-                Dock = DockStyle.Fill,
-                Source = new Uri("https://www.portal.example/ruanjian/kefu.html")
-            };
-            newTab.Controls.Add(webView);
+                WebView2 webView = new WebView2
+                {
+                    Dock = DockStyle.Fill,
+                    Source = new Uri("https://www.portal.example/ruanjian/kefu.html")
+                };
+                newTab.Controls.Add(webView);
+            }
         }
 
         private void AIoffice_Click(object sender, EventArgs e)
@@ -392,9 +410,6 @@ namespace welvelin
             this.Invoke(new Action(() =>
             {
 
-                office office = new office();
-                office.Dock = DockStyle.Fill;
-
                 Guna2Button customButton = new Guna2Button
                 {
                     Text = "AI文档",
@@ -402,7 +417,12 @@ namespace welvelin
                 };
                 customButton.Name = customButton.Text;
                 TabPage newTab = CreateOrSelectTab(customButton.Name, customButton.Image);
-                newTab.Controls.Add(office);
+                if (newTab.Controls.Count == 0)
+                {
+                    office office = new office();
+                    office.Dock = DockStyle.Fill;
+                    newTab.Controls.Add(office);
+                }
                 AIword = true;
             }));
 
@@ -575,13 +595,17 @@ namespace welvelin
 
             // 逐个处理WebDriver进程
             var webdriverProcesses = Process.GetProcessesByName("msedgedriver");
-            // Every msedgedriver process is killed, whatever started it.
+            // Only drivers started from this program's folder are killed, so another
+            // application's msedgedriver keeps running.
             foreach (var process in webdriverProcesses)
             {
                 await Task.Run(() => {
                     try
                     {
-                        process.Kill();
+                        if (GetCommandLine(process.Id)?.Contains(AppDomain.CurrentDomain.BaseDirectory) == true)
+                        {
+                            process.Kill();
+                        }
                     }
                     catch { /* 忽略已退出的进程 */ }
                 });
@@ -641,13 +665,16 @@ namespace welvelin
 
                     TabPage newTab = CreateOrSelectTab(customButton.Name, customButton.Image);
 
-                    WebView2 webView = new WebView2
+                    if (newTab.Controls.Count == 0)
                     {
-                        Dock = DockStyle.Fill,
-                        Source = new Uri("https://ai.portal.example")
-                    };
+                        WebView2 webView = new WebView2
+                        {
+                            Dock = DockStyle.Fill,
+                            Source = new Uri("https://ai.portal.example")
+                        };
 
-                    newTab.Controls.Add(webView);
+                        newTab.Controls.Add(webView);
+                    }
 
                     ProcessAndRefresh(0, "芝浩AI（专业版）", "zhihaoaigaoji");
                 }
@@ -681,10 +708,11 @@ namespace welvelin
         public async Task LoadButtonsAsync()
         {
             // 下载文本文件
-            HttpClient client = new HttpClient();
+            string response;
             // Each line of the fetched list becomes one tile, and the line also serves as its icon
             // key.
-            string response = await client.GetStringAsync(ConfigurationManager.AppSettings["RecommendListUrl"]);
+            using (HttpClient client = new HttpClient())
+                response = await client.GetStringAsync(ConfigurationManager.AppSettings["RecommendListUrl"]);
 
             // 分割文本文件为按钮标题
             string[] lines = response.Split(new[] { "\r\n", "\r", "\n" }, StringSplitOptions.RemoveEmptyEntries);
@@ -797,7 +825,8 @@ namespace welvelin
             DialogResult dr = MessageBox.Show("确定要清理所有下载内容吗？", "清空下载", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (dr == DialogResult.Yes)
             {
-                // Clear detaches the download blocks without disposing them.
+                // The download blocks are disposed, as a single removal does, then detached.
+                foreach (Control block in flowLayoutPanel4.Controls.Cast<Control>().ToArray()) block.Dispose();
                 flowLayoutPanel4.Controls.Clear();
             }
         }
@@ -835,9 +864,6 @@ namespace welvelin
         {
             this.Invoke(new Action(() =>
             {
-                wenjianguanli.shouye shouye = new wenjianguanli.shouye();
-                shouye.Dock = DockStyle.Fill;
-
                 Guna2Button customButton = new Guna2Button
                 {
                     Text = "文件管家",
@@ -845,7 +871,12 @@ namespace welvelin
                 };
                 customButton.Name = customButton.Text;
                 TabPage newTab = CreateOrSelectTab(customButton.Name, customButton.Image);
-                newTab.Controls.Add(shouye);
+                if (newTab.Controls.Count == 0)
+                {
+                    wenjianguanli.shouye shouye = new wenjianguanli.shouye();
+                    shouye.Dock = DockStyle.Fill;
+                    newTab.Controls.Add(shouye);
+                }
             }));
 
             ProcessAndRefresh(0, "文件管家", "wenjianguanjia");

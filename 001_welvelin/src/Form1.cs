@@ -141,9 +141,11 @@ namespace welvelin
 
                     // 关闭标签
                     guna2TabControl1.TabPages.Remove(newTab);
+                    newTab.Dispose();
 
                     // 移除按钮
                     flowLayoutPanel1.Controls.Remove(newButton);
+                    newButton.Dispose();
                     // 确保首页按钮保持选中状态
                     guna2Button1.Checked = true;
 
@@ -180,17 +182,20 @@ namespace welvelin
 
             // 在CreateCustomTabWithWebLink方法中
             TabPage tabPage = CreateOrSelectTab(newButton.Name, newButton.Image);
-            // 创建WebView2控件来显示网页
-            WebView2 webView21 = new WebView2
+            if (tabPage.Controls.Count == 0)
             {
-                Dock = DockStyle.Fill,
-                Source = new System.Uri(webUrl), // 设置默认加载的网页URL
-            };
-            // 将WebView2控件添加到选中标签的Controls集合中
-            tabPage.Controls.Add(webView21);
+                // 创建WebView2控件来显示网页
+                WebView2 webView21 = new WebView2
+                {
+                    Dock = DockStyle.Fill,
+                    Source = new System.Uri(webUrl), // 设置默认加载的网页URL
+                };
+                // 将WebView2控件添加到选中标签的Controls集合中
+                tabPage.Controls.Add(webView21);
 
-            // 异步初始化WebView2
-            webView21.EnsureCoreWebView2Async(null);
+                // 异步初始化WebView2
+                webView21.EnsureCoreWebView2Async(null);
+            }
 
             ProcessAndRefresh(leixing, buttonText, webUrl);
         }
@@ -447,7 +452,7 @@ namespace welvelin
                 string remoteUrl = baseUri + imageName + ".png";
                 using (var client = new HttpClient())
                 {
-                    using (var response = await client.GetAsync(remoteUrl))
+                    using (var response = (await client.GetAsync(remoteUrl)).EnsureSuccessStatusCode())
                     using (var streamToReadFrom = await response.Content.ReadAsStreamAsync())
                     using (var fileStream = new FileStream(imagePath, FileMode.Create, FileAccess.Write))
                     {
@@ -904,14 +909,17 @@ namespace welvelin
             newButton.Name = newButton.Text;
 
             TabPage tabPage = CreateOrSelectTab(newButton.Name, newButton.Image);
-            // 创建WebView2控件来显示网页
-            WebView2 webView21 = new WebView2
+            if (tabPage.Controls.Count == 0)
             {
-                Dock = DockStyle.Fill,
-                Source = new System.Uri("https://zai.helperdesk.example"), // 设置默认加载的网页URL
-            };
-            // 将WebView2控件添加到选中标签的Controls集合中
-            tabPage.Controls.Add(webView21);
+                // 创建WebView2控件来显示网页
+                WebView2 webView21 = new WebView2
+                {
+                    Dock = DockStyle.Fill,
+                    Source = new System.Uri("https://zai.helperdesk.example"), // 设置默认加载的网页URL
+                };
+                // 将WebView2控件添加到选中标签的Controls集合中
+                tabPage.Controls.Add(webView21);
+            }
 
             ProcessAndRefresh(0, "芝浩AI", "zhihaoai");
         }
@@ -928,14 +936,17 @@ namespace welvelin
             newButton.Name = newButton.Text;
 
             TabPage tabPage = CreateOrSelectTab(newButton.Name, newButton.Image);
-            // 创建WebView2控件来显示网页
-            WebView2 webView21 = new WebView2
+            if (tabPage.Controls.Count == 0)
             {
-                Dock = DockStyle.Fill,
-                Source = new System.Uri("https://fk.cardstore.example"), // 设置默认加载的网页URL
-            };
-            // 将WebView2控件添加到选中标签的Controls集合中
-            tabPage.Controls.Add(webView21);
+                // 创建WebView2控件来显示网页
+                WebView2 webView21 = new WebView2
+                {
+                    Dock = DockStyle.Fill,
+                    Source = new System.Uri("https://fk.cardstore.example"), // 设置默认加载的网页URL
+                };
+                // 将WebView2控件添加到选中标签的Controls集合中
+                tabPage.Controls.Add(webView21);
+            }
             // The name passed here differs from the tab text.
             ProcessAndRefresh(0, "GPT账号和密钥", "gptzhanghao");
         }
@@ -951,14 +962,17 @@ namespace welvelin
             newButton.Name = newButton.Text;
 
             TabPage tabPage = CreateOrSelectTab(newButton.Name, newButton.Image);
-            // 创建WebView2控件来显示网页
-            WebView2 webView21 = new WebView2
+            if (tabPage.Controls.Count == 0)
             {
-                Dock = DockStyle.Fill,
-                Source = new System.Uri("https://ai.trialsite.example/"), // 设置默认加载的网页URL
-            };
-            // 将WebView2控件添加到选中标签的Controls集合中
-            tabPage.Controls.Add(webView21);
+                // 创建WebView2控件来显示网页
+                WebView2 webView21 = new WebView2
+                {
+                    Dock = DockStyle.Fill,
+                    Source = new System.Uri("https://ai.trialsite.example/"), // 设置默认加载的网页URL
+                };
+                // 将WebView2控件添加到选中标签的Controls集合中
+                tabPage.Controls.Add(webView21);
+            }
             ProcessAndRefresh(0, "体验AI", "meifeiGPT");
         }
 
@@ -973,14 +987,17 @@ namespace welvelin
             newButton.Name = newButton.Text;
 
             TabPage tabPage = CreateOrSelectTab(newButton.Name, newButton.Image);
-            // 创建WebView2控件来显示网页
-            WebView2 webView21 = new WebView2
+            if (tabPage.Controls.Count == 0)
             {
-                Dock = DockStyle.Fill,
-                Source = new System.Uri("https://hangye.helperdesk.example/"), // 设置默认加载的网页URL
-            };
-            // 将WebView2控件添加到选中标签的Controls集合中
-            tabPage.Controls.Add(webView21);
+                // 创建WebView2控件来显示网页
+                WebView2 webView21 = new WebView2
+                {
+                    Dock = DockStyle.Fill,
+                    Source = new System.Uri("https://hangye.helperdesk.example/"), // 设置默认加载的网页URL
+                };
+                // 将WebView2控件添加到选中标签的Controls集合中
+                tabPage.Controls.Add(webView21);
+            }
             ProcessAndRefresh(0, "行业AI", "hangyeai");
         }
         /// <summary>

@@ -354,8 +354,11 @@ namespace AIoffice
                             ReadOnlyCollection<IWebElement> elements = driver.FindElements(By.XPath("//*[contains(text(), '正在输入…')]"));
 
                             // 如果元素列表为空，那么停止计时器
-                            if (!elements.Any())
+                            // It is stopped first, so a tick that fires while this branch awaits
+                            // the editor does not finish the task a second time.
+                            if (!elements.Any() && timer.Enabled)
                             {
+                                timer.Stop();
                                 if (shouldExecuteTBmulu)
                                 {
                                     await TBmulu();
@@ -398,7 +401,6 @@ namespace AIoffice
                                 {
                                     label1.Text = "已停止写作...";
                                 }
-                                timer.Stop();
                                 taskCompletionSource.SetResult(true); // 完成异步任务
                             }
                             // These still run on the tick that completes the task, so the word
@@ -408,7 +410,8 @@ namespace AIoffice
                         }
                         catch (Exception e)
                         {
-                            taskCompletionSource.SetException(e);
+                            timer.Stop();
+                            taskCompletionSource.TrySetException(e);
                         }
                     };
                     timer.Start();
@@ -670,7 +673,7 @@ namespace AIoffice
                 webView21.CoreWebView2.NavigateToString(html);
                 if (zhengti)
                 {
-                    htmlContent = html;
+                    office.htmlContent = html;
                 }
             }
             catch (Exception ex)

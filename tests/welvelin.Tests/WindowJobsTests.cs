@@ -165,6 +165,7 @@ namespace welvelin.Tests
                 var strip = w.Get<FlowLayoutPanel>("flowLayoutPanel1");
                 MainWindow.WaitFor(() => w.On(() => MainWindow.Zuji().Length == 1));
                 Assert.Equal(2, w.On(() => tabs.TabPages.Count));
+                Assert.Equal(1, w.On(() => tab.Controls.Count));
                 Assert.Equal(new[] { "guna2Button1", "文件管家", "guna2Button5" }, w.On(() => strip.Controls.Cast<Control>().Select(c => c.Text == "" ? c.Name : c.Text).ToArray()));
                 var button = w.On(() => (Guna.UI2.WinForms.Guna2Button)strip.Controls[1]);
                 Assert.True(w.On(() => button.Checked && tabs.SelectedTab == tab));
@@ -176,6 +177,7 @@ namespace welvelin.Tests
 
                 w.Do(() => button.GetType().GetMethod("OnMouseDoubleClick", MainWindow.All).Invoke(button, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0) }));
                 MainWindow.WaitFor(() => w.On(() => tabs.TabPages.Count == 1 && strip.Controls.Count == 2 && w.Get<Guna.UI2.WinForms.Guna2Button>("guna2Button1").Checked));
+                Assert.True(w.On(() => tab.IsDisposed && button.IsDisposed));
             }
         }
 
@@ -200,6 +202,9 @@ namespace welvelin.Tests
                     if (footprint != null) MainWindow.WaitFor(() => MainWindow.Zuji()[0] == footprint);
                 }
                 Assert.Equal(4, MainWindow.Zuji().Length);
+                var first = Tab(w, "芝浩AI");
+                w.Call("zhihaoai_Click", null, EventArgs.Empty);
+                Assert.Equal(1, w.On(() => first.Controls.Count));
             }
         }
 
