@@ -67,7 +67,7 @@ namespace welvelin.Tests
                         Assert.True(File.Exists(Path.Combine(local, tile.Text + ".png")));
                         Assert.True(w.On(() => SameImage(((Guna.UI2.WinForms.Guna2Button)tile).Image, Path.Combine(server.Root, "tu", "tubiao", tile.Text + ".png"))));
                     }
-                    Assert.True(w.On(() => SameImage(((Guna.UI2.WinForms.Guna2Button)tiles[4]).Image, Path.Combine(StandInServer.Repo, "001_welvelin", "Properties", "blank.png"))));
+                    Assert.True(w.On(() => SameImage(((Guna.UI2.WinForms.Guna2Button)tiles[4]).Image, Path.Combine(StandInServer.Repo, "welvelin", "Properties", "blank.png"))));
 
                     var search = w.Get<Control>("guna2TextBox2");
                     w.Click(tiles[2]);
@@ -156,7 +156,7 @@ namespace welvelin.Tests
             }
             finally
             {
-                File.Copy(Path.Combine(StandInServer.Repo, "001_welvelin", "cxku.txt"), cxku, true);
+                File.Copy(Path.Combine(StandInServer.Repo, "welvelin", "cxku.txt"), cxku, true);
                 Environment.SetEnvironmentVariable("EXPLORER_LOG", null);
                 File.Delete(log);
             }

@@ -37,7 +37,7 @@ namespace welvelin.Tests
             string path = Path.Combine(MainWindow.Folder, "cxku.txt");
             File.WriteAllText(path, text);
             try { test(); }
-            finally { File.Copy(Path.Combine(StandInServer.Repo, "001_welvelin", "cxku.txt"), path, true); }
+            finally { File.Copy(Path.Combine(StandInServer.Repo, "welvelin", "cxku.txt"), path, true); }
         }
 
         private const string Catalogue =
