@@ -836,11 +836,11 @@ namespace welvelin
             label9.ForeColor = System.Drawing.Color.FromArgb(93, 93, 93);
             label9.Location = new System.Drawing.Point(204, 38);
             label9.Name = "label9";
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
+            InitializeSearchAndHomeLayout();
+            InitializeAiPageLayout();
+            InitializeOfficePageLayout();
+            InitializeProgramsAndDownloadsLayout();
+            InitializeTrayAndWindowLayout();
         }
 
         /// <summary>

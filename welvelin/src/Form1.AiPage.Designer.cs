@@ -22,7 +22,7 @@ namespace welvelin
         /// Only sets properties, so every control must already be constructed; several buttons
         /// reuse other buttons' Click handlers.
         /// </summary>
-        void InitializeComponentPart3()
+        void InitializeAiPageLayout()
         {
             //  
             // HD1

@@ -6,7 +6,7 @@ namespace welvelin
 {
     public partial class Form1 : Form
     {
-        private void InitializeComponentPart5()
+        private void InitializeProgramsAndDownloadsLayout()
         {
             guna2HtmlLabel39.IsContextMenuEnabled = false;
             guna2HtmlLabel39.IsSelectionEnabled = false;

@@ -22,7 +22,7 @@ public partial class Form1 : Form {
   /// Continues the designer layout. AddRange order fixes the grid column indices, and all
   /// quick-link labels share the label1 click and hover handlers.
   /// </summary>
-  private void InitializeComponentPart2() {
+  private void InitializeSearchAndHomeLayout() {
     System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
     System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
     System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();

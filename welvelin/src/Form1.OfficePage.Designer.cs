@@ -18,7 +18,7 @@ namespace welvelin
         /// Only sets properties on existing controls, so every control must be constructed before
         /// this runs.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeOfficePageLayout()
         {
             this.guna2ShadowPanel6.ForeColor = System.Drawing.Color.White;
             this.guna2ShadowPanel6.Location = new System.Drawing.Point(487, 3);

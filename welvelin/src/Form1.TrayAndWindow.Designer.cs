@@ -6,7 +6,7 @@ namespace welvelin
 {
     public partial class Form1  : Form
     {
-        private void InitializeComponentPart6()
+        private void InitializeTrayAndWindowLayout()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(Form1));
             xiazaizhongxin.Controls.Add(guna2HtmlLabel3);
