@@ -266,11 +266,11 @@ namespace welvelin
         /// </summary>
         /// <param name="name"></param>
         /// <param name="code"></param>
-        private void ProcessAndRefresh(int number, string name, string code)
+        private void ProcessAndRefresh(int programType, string name, string code)
         {
             // The entry is saved before the rebuild because the rebuild reads the tiles back from
             // the file.
-            ProcessProgram(number, name, code);
+            ProcessProgram(programType, name, code);
             CreateButtonsFromTextFile();
         }
 
@@ -442,11 +442,9 @@ namespace welvelin
         //*提交下载条目
         private void AddDownloadControl(string text, string zipname, Image tubiao)
         {
-            Image logoImage = tubiao;
-
             xiazaikuai downloadControl = new xiazaikuai
             {
-                DownloadImage = logoImage, // 设置logo
+                DownloadImage = tubiao, // 设置logo
                 DownloadText = text, // 设置标题文本
                 DownloadUrl = zipname + ".zip", // 设置下载链接
                 DownloadLeixing = 2,
@@ -458,7 +456,7 @@ namespace welvelin
 
             // 订阅下载处理结束事件
             downloadControl.RemoveRequested += XiazaikuaiControl_RemoveRequested;
-            downloadControl.OnFileSelected += UserControl1_OnFileSelected;
+            downloadControl.OnFileSelected += Xiazaikuai_OnFileSelected;
         }
         #endregion
 
@@ -613,7 +611,7 @@ namespace welvelin
         }
 
 
-        // 添加获取命令行的辅助方法
+        // 获取进程的命令行
         private static string GetCommandLine(int processId)
         {
             // The WMI query returns no row once the process has exited, so SingleOrDefault gives

@@ -65,15 +65,10 @@ namespace welvelin
 
         #region 事件函数
         // 动态创建标签函数，确保同一名称的标签不会重复启动
-        private TabPage CreateOrSelectTab(string Name, System.Drawing.Image tabImage)
+        private TabPage CreateOrSelectTab(string tabName, System.Drawing.Image tabImage)
         {
             // The tab's identity is its Text. A name already in use selects the existing tab
             // instead of creating a second one.
-            string tabName = Name;
-            Image tabImages = tabImage;
-
-            // 获取当前窗口的宽度
-            int formWidth = this.Width;
 
             // 检查是否已经存在具有相同Text属性的标签页
             // 查找已存在的标签（TabPage）和按钮（Guna2Button）
@@ -124,7 +119,7 @@ namespace welvelin
                     AutoSize = true,
                     BorderRadius = 5,
                     FillColor = Color.FromArgb(225, 225, 225),
-                    Image = tabImages,
+                    Image = tabImage,
                     CheckedState = guna2Button1.CheckedState,
                     ForeColor = guna2Button1.ForeColor,
                     Text = tabName};
@@ -180,21 +175,20 @@ namespace welvelin
             // by this text.
             newButton.Name = newButton.Text;
 
-            // 在CreateCustomTabWithWebLink方法中
             TabPage tabPage = CreateOrSelectTab(newButton.Name, newButton.Image);
             if (tabPage.Controls.Count == 0)
             {
                 // 创建WebView2控件来显示网页
-                WebView2 webView21 = new WebView2
+                WebView2 webView = new WebView2
                 {
                     Dock = DockStyle.Fill,
                     Source = new System.Uri(webUrl), // 设置默认加载的网页URL
                 };
                 // 将WebView2控件添加到选中标签的Controls集合中
-                tabPage.Controls.Add(webView21);
+                tabPage.Controls.Add(webView);
 
                 // 异步初始化WebView2
-                webView21.EnsureCoreWebView2Async(null);
+                webView.EnsureCoreWebView2Async(null);
             }
 
             ProcessAndRefresh(leixing, buttonText, webUrl);
@@ -202,7 +196,6 @@ namespace welvelin
 
         #endregion
         #region 其他代码
-        // guna2Button1 按钮点击事件
         private void guna2Button1_Click(object sender, EventArgs e)
         {
             // The first page of guna2TabControl1 is the home page.
@@ -256,7 +249,7 @@ namespace welvelin
             // instead of running a search.
             if (string.IsNullOrWhiteSpace(lastSearchKeyword))
             {
-                SouSuoLAN.Height = 180; // 修改此处确保高度为180
+                SouSuoLAN.Height = 180;
 
                 // guna2TabControl3 pages: 0 is the empty-keyword page, 1 is the result list, 2 is
                 // the no-result page.
@@ -414,7 +407,7 @@ namespace welvelin
                 {
                     guna2DataGridView1.Refresh();
                     zairutext.Text = "关键词为：“" + guna2TextBox2.Text + "”的程序/功能已全部展示";
-                    UpdateScrollBar(); // 添加这行
+                    UpdateScrollBar();
                 }));
             }
             catch (Exception ex)
@@ -430,7 +423,7 @@ namespace welvelin
         /// </summary>
         private async Task<(Bitmap, bool)> GetImageAsync(string imageName)
         {
-            string baseLocalFolderPath = @"tu/tubiao/";  // 确保这是你本地图像的正确路径
+            string baseLocalFolderPath = @"tu/tubiao/";  // 本地图标缓存目录
             string baseUri = ConfigurationManager.AppSettings["SearchIconUrl"];  // 服务器图片地址的基础URL
             try
             {
@@ -553,7 +546,7 @@ namespace welvelin
             }
             else
             {
-                SouSuoLAN.Height = 180; // 修改此处确保高度为180
+                SouSuoLAN.Height = 180;
                 guna2TabControl3.SelectedTab = guna2TabControl3.TabPages[2];
                 guna2HtmlLabel9.Text = guna2TextBox2.Text;
 
@@ -563,7 +556,6 @@ namespace welvelin
             }
         }
 
-        // guna2VScrollBar1_Scroll
         private void guna2VScrollBar1_Scroll(object sender, ScrollEventArgs e)
         {
 
@@ -661,13 +653,13 @@ namespace welvelin
         {
             // Column 8 is the operation button. A negative row index is the header row, which is
             // ignored.
-            if (e.ColumnIndex == 8 && e.RowIndex >= 0) // 假设Operation列是第9列
+            if (e.ColumnIndex == 8 && e.RowIndex >= 0)
             {
                 DataGridViewCell cell = guna2DataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex];
                 string actionDetails = cell.Tag?.ToString().Trim();
                 // Cell 2 holds the name, which also serves as the download name, the tab name and
                 // the icon file name.
-                string headingPath = guna2DataGridView1.Rows[e.RowIndex].Cells[2].Value.ToString();
+                string itemName = guna2DataGridView1.Rows[e.RowIndex].Cells[2].Value.ToString();
 
                 if (!string.IsNullOrEmpty(actionDetails))
                 {
@@ -676,7 +668,7 @@ namespace welvelin
                     {
                         string actionType = parts[0];
                         string value = parts[1];
-                        PerformAction(actionType, value, headingPath, e.RowIndex);
+                        PerformAction(actionType, value, itemName, e.RowIndex);
                     }
                     else
                     {
@@ -732,12 +724,12 @@ namespace welvelin
 
                     xiazaizhongxin.Visible = true;
                     xiazaikuai xiazaikuai1 = new xiazaikuai();
-                    string headingPath = guna2DataGridView1.Rows[rowIndex].Cells[2].Value.ToString();
+                    string downloadName = guna2DataGridView1.Rows[rowIndex].Cells[2].Value.ToString();
                     // 检查是否存在相同路径的下载
                     bool exists = false;
                     foreach (var control in flowLayoutPanel4.Controls.OfType<xiazaikuai>())
                     {
-                        if (control.DownloadText == headingPath)
+                        if (control.DownloadText == downloadName)
                         {
                             exists = true;
                             break;
@@ -751,7 +743,7 @@ namespace welvelin
 
 
                         GBsousuo.Visible = false;
-                        MessageBox.Show(headingPath + "\n已经在下载了！不要重复下载哦！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show(downloadName + "\n已经在下载了！不要重复下载哦！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         xiazaizhongxin.Visible = true;
                         return;
                     }
@@ -759,7 +751,7 @@ namespace welvelin
                     // The icon path is built from the startup folder, not the working directory.
                     // Image.FromFile keeps the file open while the image is in use. Any load
                     // failure falls back to the default resource.
-                    string imagePath = Path.Combine(Application.StartupPath, "tu", "tubiao", headingPath + ".png");
+                    string imagePath = Path.Combine(Application.StartupPath, "tu", "tubiao", downloadName + ".png");
                     Image image;
                     try
                     {
@@ -776,7 +768,7 @@ namespace welvelin
                     // 设置下载图片为图片路径下的图片
                     xiazaikuai1.DownloadImage = image;
                     // 设置下载信息
-                    xiazaikuai1.DownloadText = headingPath;
+                    xiazaikuai1.DownloadText = downloadName;
 
                     xiazaikuai1.DownloadUrl = value;
                     // The download type is the only setting that differs between "click" (0) and
@@ -793,7 +785,7 @@ namespace welvelin
                     // from the panel and disposes it.
                     xiazaikuai1.RemoveRequested += XiazaikuaiControl_RemoveRequested;
                     // 订阅事件
-                    xiazaikuai1.OnFileSelected += UserControl1_OnFileSelected;
+                    xiazaikuai1.OnFileSelected += Xiazaikuai_OnFileSelected;
 
                     break;
                 case "alert":
@@ -802,12 +794,12 @@ namespace welvelin
                     SouSuoLAN.Visible = false;
                     GBsousuo.Visible = false;
                     xiazaikuai xiazaikuai2 = new xiazaikuai();
-                    string headingPath1 = guna2DataGridView1.Rows[rowIndex].Cells[2].Value.ToString();
+                    string downloadName1 = guna2DataGridView1.Rows[rowIndex].Cells[2].Value.ToString();
                     // 检查是否存在相同路径的下载
                     bool exists1 = false;
                     foreach (var control in flowLayoutPanel4.Controls.OfType<xiazaikuai>())
                     {
-                        if (control.DownloadText == headingPath1)
+                        if (control.DownloadText == downloadName1)
                         {
                             exists1 = true;
                             break;
@@ -823,12 +815,12 @@ namespace welvelin
 
                         GBsousuo.Visible = false;
 
-                        MessageBox.Show(headingPath1 + "\n已经在下载了！不要重复下载哦！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show(downloadName1 + "\n已经在下载了！不要重复下载哦！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         xiazaizhongxin.Visible = true;
                         return;
                     }
 
-                    string imagePath1 = Path.Combine(Application.StartupPath, "tu", "tubiao", headingPath1 + ".png");
+                    string imagePath1 = Path.Combine(Application.StartupPath, "tu", "tubiao", downloadName1 + ".png");
                     Image image1;
                     try
                     {
@@ -845,7 +837,7 @@ namespace welvelin
                     // 设置下载图片为图片路径下的图片
                     xiazaikuai2.DownloadImage = image1;
                     // 设置下载信息
-                    xiazaikuai2.DownloadText = headingPath1;
+                    xiazaikuai2.DownloadText = downloadName1;
 
                     xiazaikuai2.DownloadUrl = value;
                     xiazaikuai2.DownloadLeixing = 1;
@@ -858,7 +850,7 @@ namespace welvelin
 
                     xiazaikuai2.RemoveRequested += XiazaikuaiControl_RemoveRequested;
                     // 订阅事件
-                    xiazaikuai2.OnFileSelected += UserControl1_OnFileSelected;
+                    xiazaikuai2.OnFileSelected += Xiazaikuai_OnFileSelected;
 
 
                     break;
@@ -912,13 +904,13 @@ namespace welvelin
             if (tabPage.Controls.Count == 0)
             {
                 // 创建WebView2控件来显示网页
-                WebView2 webView21 = new WebView2
+                WebView2 webView = new WebView2
                 {
                     Dock = DockStyle.Fill,
                     Source = new System.Uri("https://zai.helperdesk.example"), // 设置默认加载的网页URL
                 };
                 // 将WebView2控件添加到选中标签的Controls集合中
-                tabPage.Controls.Add(webView21);
+                tabPage.Controls.Add(webView);
             }
 
             ProcessAndRefresh(0, "芝浩AI", "zhihaoai");
@@ -939,13 +931,13 @@ namespace welvelin
             if (tabPage.Controls.Count == 0)
             {
                 // 创建WebView2控件来显示网页
-                WebView2 webView21 = new WebView2
+                WebView2 webView = new WebView2
                 {
                     Dock = DockStyle.Fill,
                     Source = new System.Uri("https://fk.cardstore.example"), // 设置默认加载的网页URL
                 };
                 // 将WebView2控件添加到选中标签的Controls集合中
-                tabPage.Controls.Add(webView21);
+                tabPage.Controls.Add(webView);
             }
             // The name passed here differs from the tab text.
             ProcessAndRefresh(0, "GPT账号和密钥", "gptzhanghao");
@@ -965,13 +957,13 @@ namespace welvelin
             if (tabPage.Controls.Count == 0)
             {
                 // 创建WebView2控件来显示网页
-                WebView2 webView21 = new WebView2
+                WebView2 webView = new WebView2
                 {
                     Dock = DockStyle.Fill,
                     Source = new System.Uri("https://ai.trialsite.example/"), // 设置默认加载的网页URL
                 };
                 // 将WebView2控件添加到选中标签的Controls集合中
-                tabPage.Controls.Add(webView21);
+                tabPage.Controls.Add(webView);
             }
             ProcessAndRefresh(0, "体验AI", "meifeiGPT");
         }
@@ -990,13 +982,13 @@ namespace welvelin
             if (tabPage.Controls.Count == 0)
             {
                 // 创建WebView2控件来显示网页
-                WebView2 webView21 = new WebView2
+                WebView2 webView = new WebView2
                 {
                     Dock = DockStyle.Fill,
                     Source = new System.Uri("https://hangye.helperdesk.example/"), // 设置默认加载的网页URL
                 };
                 // 将WebView2控件添加到选中标签的Controls集合中
-                tabPage.Controls.Add(webView21);
+                tabPage.Controls.Add(webView);
             }
             ProcessAndRefresh(0, "行业AI", "hangyeai");
         }
@@ -1019,7 +1011,7 @@ namespace welvelin
         }
 
         //* 下载完成后记入足迹：程序可从足迹启动，文件可从足迹打开所在位置
-        private void UserControl1_OnFileSelected(object sender, FileEventArgs e)
+        private void Xiazaikuai_OnFileSelected(object sender, FileEventArgs e)
         {
             if (e.FileType == 1)
             {
