@@ -322,7 +322,7 @@ namespace AIoffice
                     sendButton.Click();
                     System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
                     timer.Interval = 1000;
-                    timer.Tick += async (s, ex) =>
+                    timer.Tick += async (s, args) =>
                     {
                         try
                         {
@@ -374,7 +374,7 @@ namespace AIoffice
                                     // The full reply is kept in the shared field so the caller can
                                     // show it again after this method returns, as
                                     // guna2GradientButton4_Click does.
-                                    if ((dagang) | zhenpian)
+                                    if (dagang | zhenpian)
                                     {
                                         htmlContent = innerHtml;
                                     }
@@ -408,10 +408,10 @@ namespace AIoffice
                             await CalculateAndDisplayTextStatistics();
                             await TBquanwen();
                         }
-                        catch (Exception e)
+                        catch (Exception ex)
                         {
                             timer.Stop();
-                            taskCompletionSource.TrySetException(e);
+                            taskCompletionSource.TrySetException(ex);
                         }
                     };
                     timer.Start();
@@ -649,7 +649,6 @@ namespace AIoffice
         document.execCommand('underline', false, null);
     }}
 
-    // 在这里添加你的 scrollToElement 函数
     function scrollToElement(text) {{
         // 使用 CSS 选择器查找具有给定文本的元素
         var elements = document.querySelectorAll('h1, h2, h3, h4, h5, h6');
@@ -730,7 +729,6 @@ namespace AIoffice
 
                     // 获取所有的h1到h5元素
                     HtmlNodeCollection headerNodes = editorDiv.SelectNodes(".//h1 | .//h2 | .//h3 | .//h4 | .//h5");
-                    StringBuilder titleStringBuilder = new StringBuilder();
                     if (headerNodes == null || headerNodes.Count == 0)
                     {
                         MessageBox.Show("请检查的的文件是否被修改过，或联系作者咨询....", "目录添加错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -744,7 +742,6 @@ namespace AIoffice
 
                         // 添加到树状目录中
                         string text = headerNode.InnerText;
-                        titleStringBuilder.AppendLine(new string('#', level) + " " + text);
                         TreeNode newNode = new TreeNode(text);
                         if (level == 1)
                         {
@@ -832,10 +829,10 @@ namespace AIoffice
                 DirectoryInfo directoryInfo = new DirectoryInfo(folderPath);
 
                 // 获取所有文件并按最后修改时间降序排序  
-                var fileInfo = await Task.Run(() => directoryInfo.GetFiles("*.txt").OrderByDescending(f => f.LastWriteTime));
+                var files = await Task.Run(() => directoryInfo.GetFiles("*.txt").OrderByDescending(f => f.LastWriteTime));
 
                 // 遍历所有文件  
-                foreach (var file in fileInfo)
+                foreach (var file in files)
                 {
                     // Each button's handler captures the file from its own loop pass, so every
                     // button opens its own file. A missing "wenjian" folder throws and is reported
@@ -1260,12 +1257,12 @@ if (selection.rangeCount > 0) {
         /// has no heading whose text equals the title with every '#' removed, nothing changes. Any
         /// exception is swallowed.
         /// </summary>
-        private async Task UpdateHtmlContentAsync(string parentTitle, string newContent)
+        private async Task UpdateHtmlContentAsync(string sectionTitle, string newContent)
 {
     try
     {
         // 去除标题前的#，为了找到标题里的文本
-        string processedTitle = parentTitle.Replace("#", "");
+        string processedTitle = sectionTitle.Replace("#", "");
 
         // 创建一个正则表达式来匹配标题类标签
         string pattern = @"<h[1-6][^>]*>\s*" + Regex.Escape(processedTitle) + @"\s*</h[1-6]>";
@@ -1319,7 +1316,7 @@ if (selection.rangeCount > 0) {
 }})();";
 
             // 执行JavaScript代码
-            string result = await webView21.ExecuteScriptAsync(jsCode);
+            await webView21.ExecuteScriptAsync(jsCode);
         }
     }
     catch
@@ -1471,8 +1468,8 @@ if (selection.rangeCount > 0) {
         /// </summary>
         private void guna2HScrollBar2_ValueChanged(object sender, EventArgs e)
         {
-            double temperature = guna2HScrollBar2.Value / 100.0 * 4 - 2; // 范围从-2到2  
-            label9.Text = temperature.ToString("0.0");
+            double presencePenalty = guna2HScrollBar2.Value / 100.0 * 4 - 2; // 范围从-2到2  
+            label9.Text = presencePenalty.ToString("0.0");
         }
 
         private void guna2ComboBox2_SelectedIndexChanged(object sender, EventArgs e)
@@ -1538,9 +1535,9 @@ if (selection.rangeCount > 0) {
                         {
                             try
                             {
-                                string htmlContent = await ExtractTitlesAsync(openFileDialog.FileName);
-                                MessageBox.Show(htmlContent);
-                                await ShowHtmlEditorAsync(htmlContent, true);
+                                string headingsHtml = await ExtractTitlesAsync(openFileDialog.FileName);
+                                MessageBox.Show(headingsHtml);
+                                await ShowHtmlEditorAsync(headingsHtml, true);
                                 await TBmulu();
                             }
                             catch (Exception ex)
